@@ -46,7 +46,7 @@ namespace Unity_Plugn
                     str = 60000 + " Coins";
                     break;
                 case 5:
-                    str = (100000) + "";
+                    str = 100000 + "";
                     break;
                 case 6:
                     str = 200000 + " Coins";
@@ -73,32 +73,32 @@ namespace Unity_Plugn
             switch (index)
             {
                 case 1:
-                    pNumb = (10000);
+                    pNumb = 10000;
                     break;
                 case 2:
-                    pNumb = (20000);
+                    pNumb = 20000;
                     break;
                 case 3:
-                    pNumb = (40000);
+                    pNumb = 40000;
                     break;
                 case 4:
-                    pNumb = (60000);
+                    pNumb = 60000;
                     break;
                 case 5:
-                    pNumb = (100000);
+                    pNumb = 100000;
                     break;
                 case 6:
-                    pNumb = (200000);
+                    pNumb = 200000;
                     break;
                 case 7:
-                    pNumb = (250000);
+                    pNumb = 250000;
                     break;
                 case 8:
-                    pNumb = (300000);
+                    pNumb = 300000;
                     break;
                 // The default gives the same value as index 5, 100000.
                 default:
-                    pNumb = (100000);
+                    pNumb = 100000;
                     break;
             }
             return pNumb;
