@@ -6,7 +6,6 @@ namespace Unity_Plugn
     {
         static void Main(string[] args)
         {
-            CustomAPI.getCoinPriceInt(2);
             // Index 2 maps to 20000, so this check passes and the text prints.
             if(CustomAPI.getCoinPriceInt(2) > 1000)
             {
